@@ -1,4 +1,5 @@
 using System.Diagnostics;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
@@ -670,5 +671,135 @@ namespace MT0512
 				}
 			}
 		}
+
+		[DebuggerStepThrough()]
+		private void InitializeComponent()
+		{
+			this.lbl伝票番号 = new System.Windows.Forms.Label();
+			this.txt伝票番号From = new NnsTextBox.NnsTextBox();
+			this.SuspendLayout();
+			//
+			//lbl伝票番号
+			//
+			this.lbl伝票番号.AutoSize = true;
+			this.lbl伝票番号.Location = new System.Drawing.Point(12, 15);
+			this.lbl伝票番号.Name = "lbl伝票番号";
+			this.lbl伝票番号.Text = "伝票番号";
+			//
+			//txt伝票番号From
+			//
+			this.txt伝票番号From.Location = new System.Drawing.Point(80, 12);
+			this.txt伝票番号From.MaxLength = 8;
+			this.txt伝票番号From.Name = "txt伝票番号From";
+			this.txt伝票番号From.Size = new System.Drawing.Size(80, 19);
+			//
+			//lbl特売 … lbl入荷日付: each shows its own name
+			//
+			string[] captions = { "特売", "委託", "移動先店舗", "年月", "伝票日付", "入荷日付" };
+			for (int i = 0; i < captions.Length; i++)
+			{
+				this.NewLabel("lbl" + captions[i], 12 + i * 96, 44, 90).Text = captions[i];
+			}
+			//
+			//the rows: lbl{row}NmFrom, lbl{row}NmTo (name boxes) and lbl{row}Note
+			//
+			string[] rows = { "日付", "時間", "店舗", "大分類", "分類", "メーカー", "仕入", "部門", "クラス", "商品",
+				"伝票番号", "振替区分", "区分", "端末番号", "棚番号", "レジ番号", "酒級", "客層", "顧客", "担当" };
+			for (int i = 0; i < rows.Length; i++)
+			{
+				this.NewLabel("lbl" + rows[i] + "NmFrom", 12, 76 + i * 24, 200).BorderStyle = BorderStyle.FixedSingle;
+				this.NewLabel("lbl" + rows[i] + "NmTo", 220, 76 + i * 24, 200).BorderStyle = BorderStyle.FixedSingle;
+				this.NewLabel("lbl" + rows[i] + "Note", 428, 76 + i * 24, 240);
+			}
+			//
+			//mFrmMT0512
+			//
+			this.ClientSize = new System.Drawing.Size(680, 560);
+			this.Controls.Add(this.txt伝票番号From);
+			this.Controls.Add(this.lbl伝票番号);
+			this.Name = "mFrmMT0512";
+			this.Text = "MT0512";
+			this.ResumeLayout(false);
+			this.PerformLayout();
+		}
+		//creates a label through its property, so that the setter hooks its handlers, and adds it to the form
+		private System.Windows.Forms.Label NewLabel(string name, int x, int y, int width)
+		{
+			System.Windows.Forms.Label label = new System.Windows.Forms.Label();
+			label.Location = new System.Drawing.Point(x, y);
+			label.Name = name;
+			label.Size = new System.Drawing.Size(width, 20);
+			typeof(mFrmMT0512).GetProperty(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(this, label, null);
+			this.Controls.Add(label);
+			return label;
+		}
+		private NnsTextBox.NnsTextBox _txt伝票番号From;
+		private System.Windows.Forms.Label _lbl伝票番号;
+		private System.Windows.Forms.Label _lbl日付NmFrom;
+		private System.Windows.Forms.Label _lbl時間NmFrom;
+		private System.Windows.Forms.Label _lbl店舗NmFrom;
+		private System.Windows.Forms.Label _lbl大分類NmFrom;
+		private System.Windows.Forms.Label _lbl分類NmFrom;
+		private System.Windows.Forms.Label _lblメーカーNmFrom;
+		private System.Windows.Forms.Label _lbl仕入NmFrom;
+		private System.Windows.Forms.Label _lbl部門NmFrom;
+		private System.Windows.Forms.Label _lblクラスNmFrom;
+		private System.Windows.Forms.Label _lbl商品NmFrom;
+		private System.Windows.Forms.Label _lbl商品NmTo;
+		private System.Windows.Forms.Label _lblクラスNmTo;
+		private System.Windows.Forms.Label _lblメーカーNmTo;
+		private System.Windows.Forms.Label _lbl仕入NmTo;
+		private System.Windows.Forms.Label _lbl部門NmTo;
+		private System.Windows.Forms.Label _lbl分類NmTo;
+		private System.Windows.Forms.Label _lbl大分類NmTo;
+		private System.Windows.Forms.Label _lbl店舗NmTo;
+		private System.Windows.Forms.Label _lbl時間NmTo;
+		private System.Windows.Forms.Label _lbl日付NmTo;
+		private System.Windows.Forms.Label _lbl日付Note;
+		private System.Windows.Forms.Label _lbl時間Note;
+		private System.Windows.Forms.Label _lbl店舗Note;
+		private System.Windows.Forms.Label _lbl大分類Note;
+		private System.Windows.Forms.Label _lbl分類Note;
+		private System.Windows.Forms.Label _lbl部門Note;
+		private System.Windows.Forms.Label _lbl仕入Note;
+		private System.Windows.Forms.Label _lblメーカーNote;
+		private System.Windows.Forms.Label _lblクラスNote;
+		private System.Windows.Forms.Label _lbl商品Note;
+		private System.Windows.Forms.Label _lbl伝票番号NmFrom;
+		private System.Windows.Forms.Label _lbl振替区分NmFrom;
+		private System.Windows.Forms.Label _lbl区分NmFrom;
+		private System.Windows.Forms.Label _lbl端末番号NmFrom;
+		private System.Windows.Forms.Label _lbl棚番号NmFrom;
+		private System.Windows.Forms.Label _lblレジ番号NmFrom;
+		private System.Windows.Forms.Label _lbl酒級NmFrom;
+		private System.Windows.Forms.Label _lbl客層NmFrom;
+		private System.Windows.Forms.Label _lbl顧客NmFrom;
+		private System.Windows.Forms.Label _lbl担当NmFrom;
+		private System.Windows.Forms.Label _lbl伝票番号NmTo;
+		private System.Windows.Forms.Label _lbl振替区分NmTo;
+		private System.Windows.Forms.Label _lbl区分NmTo;
+		private System.Windows.Forms.Label _lbl端末番号NmTo;
+		private System.Windows.Forms.Label _lbl棚番号NmTo;
+		private System.Windows.Forms.Label _lblレジ番号NmTo;
+		private System.Windows.Forms.Label _lbl酒級NmTo;
+		private System.Windows.Forms.Label _lbl客層NmTo;
+		private System.Windows.Forms.Label _lbl顧客NmTo;
+		private System.Windows.Forms.Label _lbl担当NmTo;
+		private System.Windows.Forms.Label _lbl担当Note;
+		private System.Windows.Forms.Label _lbl顧客Note;
+		private System.Windows.Forms.Label _lbl客層Note;
+		private System.Windows.Forms.Label _lbl酒級Note;
+		private System.Windows.Forms.Label _lblレジ番号Note;
+		private System.Windows.Forms.Label _lbl棚番号Note;
+		private System.Windows.Forms.Label _lbl端末番号Note;
+		private System.Windows.Forms.Label _lbl区分Note;
+		private System.Windows.Forms.Label _lbl振替区分Note;
+		private System.Windows.Forms.Label _lbl伝票番号Note;
+		private System.Windows.Forms.Label _lbl特売;
+		private System.Windows.Forms.Label _lbl委託;
+		private System.Windows.Forms.Label _lbl移動先店舗;
+		private System.Windows.Forms.Label _lbl年月;
+		private System.Windows.Forms.Label _lbl伝票日付;
+		private System.Windows.Forms.Label _lbl入荷日付;
 	}
 }
