@@ -15,7 +15,7 @@ namespace MT0512
 		{
 			string value = Strings.Trim(txt伝票番号From.Text);
 			lbl伝票番号Note.Text = "";
-			if (value != "" && Information.IsNumeric(value))
+			if (Information.IsNumeric(value))
 			{
 				value = value.PadLeft(txt伝票番号From.MaxLength, '0');
 			}
